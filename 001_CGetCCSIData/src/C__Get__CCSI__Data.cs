@@ -15,20 +15,20 @@ namespace C__Get__CCSI__Data
 		
 		//		DLL	Imports
 		[DllImport("EbmPapstFan.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.StdCall)] [return: MarshalAs(UnmanagedType.I4)]
-		private static extern int GET_CCSI_DATA([MarshalAs(UnmanagedType.AnsiBStr)] string fanDescription, ref string buffer);
+		private static extern int GET_CCSI_DATA([MarshalAs(UnmanagedType.LPStr)] string fanDescription, ref string buffer);
 		
 		/// <summary>
 		/// Fills the ref string with "idNo;type;" pairs and returns an int.
 		/// </summary>
 		[DllImport("EbmPapstFan.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.StdCall)] [return: MarshalAs(UnmanagedType.I4)]
-		private static extern int GET_PRODUCTS_PC([MarshalAs(UnmanagedType.AnsiBStr)] ref string fanDescription);
+		private static extern int GET_PRODUCTS_PC([MarshalAs(UnmanagedType.LPStr)] ref string fanDescription);
 		
 		/// <summary>
 		/// Returns 0 when the library accepts the folder. The form treats any other value as
 		/// failure.
 		/// </summary>
 		[DllImport("EbmPapstFan.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.StdCall)] [return: MarshalAs(UnmanagedType.I4)]
-		private static extern int SET_XML_PATH_PC([MarshalAs(UnmanagedType.AnsiBStr)] string path_PAnsiChar);
+		private static extern int SET_XML_PATH_PC([MarshalAs(UnmanagedType.LPStr)] string path_PAnsiChar);
 		
 		private static string parameter = "";
 		private static string errCode = "";

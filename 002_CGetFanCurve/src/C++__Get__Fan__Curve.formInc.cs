@@ -16,31 +16,31 @@ namespace C__Get__Fan__Curve
 	partial class C__Get__Fan__Curve: Form
 	{
 		/// <summary>
-		/// The string goes across as an ANSI BSTR by reference. Callers fill it with 4000
+		/// The string goes across as an ANSI string by reference. Callers fill it with 4000
 		/// characters before the call and read the product list back from it.
 		/// </summary>
-		[DllImport("FendaLiaFan.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.StdCall)] 
+		[DllImport("EbmPapstFan.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.StdCall)] 
 		[return: MarshalAs(UnmanagedType.I4)]
 
-		private static extern int GET_PRODUCTS_PC([MarshalAs(UnmanagedType.AnsiBStr)] ref string fanDescription);
+		private static extern int GET_PRODUCTS_PC([MarshalAs(UnmanagedType.LPStr)] ref string fanDescription);
 		
 		/// <summary>
 		/// Returns 0 when the path is accepted. The click handler stores this code, and the other
 		/// buttons only proceed while it reads "0".
 		/// </summary>
-		[DllImport("FendaLiaFan.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.StdCall)] 
+		[DllImport("EbmPapstFan.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.StdCall)] 
 		[return: MarshalAs(UnmanagedType.I4)]
 
-		private static extern int SET_XML_PATH_PC ([MarshalAs(UnmanagedType.AnsiBStr)] string path_PAnsiChar);
+		private static extern int SET_XML_PATH_PC ([MarshalAs(UnmanagedType.LPStr)] string path_PAnsiChar);
 		
 		/// <summary>
 		/// fanString is the semicolon request built in list_item_GET_FAN_CURVE. fanStringChar is
 		/// filled with 4000 characters beforehand and comes back as the semicolon result.
 		/// </summary>
-		[DllImport("FendaLiaFan.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.StdCall)] 
+		[DllImport("EbmPapstFan.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.StdCall)] 
 		[return: MarshalAs(UnmanagedType.I4)]
 
-		private static extern int GET_FAN_CURVE ([MarshalAs(UnmanagedType.AnsiBStr)] string fanString , ref string fanStringChar);
+		private static extern int GET_FAN_CURVE ([MarshalAs(UnmanagedType.LPStr)] string fanString , ref string fanStringChar);
 
 		private void InitializeComponent() {
 			this.groupBox1 = new System.Windows.Forms.GroupBox();

@@ -63,28 +63,28 @@ namespace C__Search__Products__PC
 
 		         
          //    SET_XML_PATH_PC(char *path_Pchar);	 
-        [DllImport("CalverenSelbefenFan.dll",CharSet = CharSet.Ansi,  CallingConvention = CallingConvention.StdCall, EntryPoint="SET_XML_PATH_PC")]
+        [DllImport("EbmPapstFan.dll",CharSet = CharSet.Ansi,  CallingConvention = CallingConvention.StdCall, EntryPoint="SET_XML_PATH_PC")]
            [return: MarshalAs(UnmanagedType.I4)]
         private static extern
         int SET_XML_PATH_PC(
-            [MarshalAs(UnmanagedType.AnsiBStr)]
+            [MarshalAs(UnmanagedType.LPStr)]
                string path_PAnsiChar);
          
         //      SEARCH_PRODUCTS(char *fanDescription, char *buffer);
-        [DllImport("CalverenSelbefenFan.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.StdCall, EntryPoint="SEARCH_PRODUCTS")]
+        [DllImport("EbmPapstFan.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.StdCall, EntryPoint="SEARCH_PRODUCTS")]
            	[return: MarshalAs(UnmanagedType.I4)]
           private static extern
           int SEARCH_PRODUCTS(
-			[MarshalAs(UnmanagedType.AnsiBStr)]
+			[MarshalAs(UnmanagedType.LPStr)]
                 string fanDescription,
                ref string buffer);
         
            //    GET_PRODUCTS_PC(char *fanDescription);
-           [DllImport("CalverenSelbefenFan.dll",CharSet = CharSet.Ansi,  CallingConvention = CallingConvention.StdCall, EntryPoint="GET_PRODUCTS_PC")]
+           [DllImport("EbmPapstFan.dll",CharSet = CharSet.Ansi,  CallingConvention = CallingConvention.StdCall, EntryPoint="GET_PRODUCTS_PC")]
               	[return: MarshalAs(UnmanagedType.I4)]
            private static extern
            int GET_PRODUCTS_PC(
-               [MarshalAs(UnmanagedType.AnsiBStr)]
+               [MarshalAs(UnmanagedType.LPStr)]
                ref string fanDescription);
 
          

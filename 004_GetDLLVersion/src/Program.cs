@@ -1,0 +1,14 @@
+namespace Get_DLL_Version
+{
+    using System;
+    using System.Windows.Forms;
+
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.Run(new Get_DLL_Version());
+        }
+    }
+}
