@@ -200,6 +200,179 @@ static int by_name(const struct dirent **a, const struct dirent **b)
 	return strcmp((*a)->d_name, (*b)->d_name);
 }
 
+static const fan *find_fan(const char *id)
+{
+	int f;
+	for (f = 0; f < nfans; f++)
+		if (!strcmp(fans[f].id, id))
+			return &fans[f];
+	return NULL;
+}
+
+/* Splits text at ';' into at most max fields; what follows the last ';' is no field. */
+static int split_fields(char *text, char **field, int max)
+{
+	int count = 0;
+	char *semicolon;
+	while (count < max && (semicolon = strchr(text, ';'))) {
+		*semicolon = '\0';
+		field[count++] = text;
+		text = semicolon + 1;
+	}
+	return count;
+}
+
+/* The request's density; when that field is empty, from altitude (m, empty 0) and temperature
+ * (°C, empty 20). */
+static int air_density(const char *density, const char *altitude, const char *temperature,
+		       double *rho)
+{
+	double h = 0, t = 20;
+	if (*density)
+		return parse_number(density, rho);
+	if ((*altitude && !parse_number(altitude, &h)) || (*temperature && !parse_number(temperature, &t)))
+		return 0;
+	*rho = 101325 * pow(1 - 2.25577e-5 * h, 5.25588) / (287.05 * (t + 273.15));
+	return 1;
+}
+
+/* The full-speed curve, linear between its points, at airflow q (m³/h); 0 outside the curve. */
+static int curve_at(const fan *f, double q, point *at)
+{
+	int j;
+	for (j = 0; j + 1 < f->npoints; j++) {
+		const point *a = &f->points[j], *b = &f->points[j + 1];
+		if (q >= a->qv && q <= b->qv) {
+			double w = (q - a->qv) / (b->qv - a->qv);
+			*at = (point){ q, a->psf + w * (b->psf - a->psf), a->n + w * (b->n - a->n),
+				       a->pe + w * (b->pe - a->pe), a->i + w * (b->i - a->i),
+				       a->lwa_in + w * (b->lwa_in - a->lwa_in),
+				       a->lwa_out + w * (b->lwa_out - a->lwa_out) };
+			return 1;
+		}
+	}
+	return 0;
+}
+
+typedef struct {
+	double n, pe, i, u_control, md, po, pf, psf, qv_s, eta_e, eta_es, eta_o, eta_r, eta_rs;
+	double lwa, lwa_in, lwa_out, band_in[BANDS], band_out[BANDS], lw_in, lw_out, lw;
+} duty;
+
+static double level_sum(const double *level, int count)
+{
+	double sum = 0;
+	int j;
+	for (j = 0; j < count; j++)
+		sum += pow(10, level[j] / 10);
+	return 10 * log10(sum);
+}
+
+/* The values of the fan at speed factor k, delivering qv_s (m³/s) against psf (Pa), where c is the
+ * full-speed curve point that this state is moved from. */
+static void duty_values(const fan *f, double rho, const point *c, double k, double qv_s,
+			double psf, duty *d)
+{
+	double both[2 * BANDS];
+	int j;
+
+	d->qv_s = qv_s;
+	d->psf = psf;
+	d->n = c->n * k;
+	d->pe = c->pe * k * k * k * rho / f->rho;
+	d->i = c->i * k * k * k;
+	d->u_control = 10 * k;
+	d->po = d->pe * f->eta_motor / 100;
+	d->md = d->po / (2 * M_PI * d->n / 60) * 100;
+	d->pf = psf + rho / 2 * pow(qv_s / f->area, 2);
+	d->eta_e = qv_s * d->pf / d->pe * 100;
+	d->eta_es = qv_s * psf / d->pe * 100;
+	d->eta_o = d->po / d->pe * 100;
+	d->eta_r = qv_s * d->pf / d->po * 100;
+	d->eta_rs = qv_s * psf / d->po * 100;
+	d->lwa_in = c->lwa_in + 50 * log10(k);
+	d->lwa_out = c->lwa_out + 50 * log10(k);
+	d->lwa = level_sum((double[]){ d->lwa_in, d->lwa_out }, 2);
+	for (j = 0; j < BANDS; j++) {
+		both[j] = d->band_in[j] = d->lwa_in + f->band_in[j];
+		both[BANDS + j] = d->band_out[j] = d->lwa_out + f->band_out[j];
+	}
+	d->lw_in = level_sum(d->band_in, BANDS);
+	d->lw_out = level_sum(d->band_out, BANDS);
+	d->lw = level_sum(both, 2 * BANDS);
+}
+
+/* How far the full-speed curve (scaled to density) lies above the duty parabola at airflow q. */
+static double curve_surplus(const fan *f, double scale, double qv, double psf, double q)
+{
+	point at;
+	curve_at(f, q, &at);
+	return at.psf * scale - psf * (q / qv) * (q / qv);
+}
+
+/* The duty point (qv_s m³/s, psf Pa) at density rho: where the parabola p = psf·(q/qv)² crosses
+ * the full-speed curve (scaled by rho/fan rho) at qv_c, the speed factor is k = qv/qv_c.
+ * Returns 0, or 4 when there is no crossing or k > 1. */
+static int operating_point(const fan *f, double rho, double qv_s, double psf, duty *d)
+{
+	double qv = qv_s * 3600, scale = rho / f->rho, low, high, qv_c;
+	point at;
+	int j, step;
+
+	if (qv <= 0 || psf <= 0)
+		return 4;
+	for (j = 0; j + 1 < f->npoints; j++)
+		if (curve_surplus(f, scale, qv, psf, f->points[j].qv) >= 0
+		    && curve_surplus(f, scale, qv, psf, f->points[j + 1].qv) <= 0)
+			break;
+	if (j + 1 >= f->npoints)
+		return 4;
+	low = f->points[j].qv;
+	high = f->points[j + 1].qv;
+	for (step = 0; step < 100; step++) {
+		double middle = (low + high) / 2;
+		if (curve_surplus(f, scale, qv, psf, middle) >= 0)
+			low = middle;
+		else
+			high = middle;
+	}
+	qv_c = (low + high) / 2;
+	if (qv > qv_c * (1 + 1e-12))
+		return 4;
+	curve_at(f, qv_c, &at);
+	duty_values(f, rho, &at, qv / qv_c, qv_s, psf, d);
+	return 0;
+}
+
+/* Reply fields 0..28, shared by GET_CCSI_DATA and GET_FAN_CURVE. */
+static void put_performance(reply *r, const duty *d)
+{
+	int j;
+	put(r, "%.2f;%.2f;%.2f;%.2f;%.2f;%.2f;%.2f;%.2f;%.2f;%.2f;", d->n, d->pe, d->i, d->eta_e,
+	    d->u_control, d->md, d->eta_o, d->lwa, d->lwa_in, d->lwa_out);
+	for (j = 0; j < BANDS; j++)
+		put(r, "%.2f;", d->band_in[j]);
+	for (j = 0; j < BANDS; j++)
+		put(r, "%.2f;", d->band_out[j]);
+	put(r, "%.2f;%.2f;%.2f;", d->pf, d->psf, d->qv_s * 3600);
+}
+
+/* Reads the request fields that GET_CCSI_DATA and GET_FAN_CURVE share: idNo, option (0..1),
+ * mounting (0..3), air density, altitude, air temperature, pressure, air volume (m³/s). Both
+ * option and mounting are otherwise without effect. Returns 0 or a code. */
+static int read_request(char **field, const fan **f, double *rho, double *psf, double *qv_s)
+{
+	double option, mounting;
+	if (!(*f = find_fan(field[0])))
+		return 2;
+	if (!parse_number(field[1], &option) || (option != 0 && option != 1)
+	    || !parse_number(field[2], &mounting) || mounting != floor(mounting) || mounting < 0
+	    || mounting > 3 || !air_density(field[3], field[4], field[5], rho)
+	    || !parse_number(field[6], psf) || !parse_number(field[7], qv_s))
+		return 3;
+	return 0;
+}
+
 int GetDLLVersion(void)
 {
 	return STANDIN_VERSION;
@@ -253,4 +426,40 @@ int GET_PRODUCTS_PC(char **buffer)
 		put(&r, "%s;%s;", fans[f].id, fans[f].nominal[NOMINAL_TYPE]);
 	deliver(buffer, r.text);
 	return nfans;
+}
+
+/* Request "idNo;option;mounting;airDensity;altitude;airTemperature;pressureDifference;
+ * airVolume m³/s;supplyVoltage;"; reply fields 0..58, each followed by ';'. */
+int GET_CCSI_DATA(const char *request, char **buffer)
+{
+	reply r = { .len = 0 };
+	char *copy = strdup(request), *field[9];
+	const fan *f;
+	double rho, psf, qv_s, supply, voltage;
+	duty d;
+	int j, result;
+	locale_t previous = uselocale(c_locale());
+
+	if (!database_set)
+		result = 1;
+	else if (split_fields(copy, field, 9) < 9)
+		result = 3;
+	else if ((result = read_request(field, &f, &rho, &psf, &qv_s)) == 0
+		 && *field[8] && (!parse_number(field[8], &supply) || supply <= 0))
+		result = 3;
+	if (result == 0)
+		result = operating_point(f, rho, qv_s, psf, &d);
+	if (result == 0) {
+		if (*field[8] && parse_number(f->nominal[NOMINAL_VOLTAGE], &voltage))
+			d.i *= voltage / supply;
+		put_performance(&r, &d);
+		put(&r, "%.2f;%.2f;%.2f;%.2f;%.2f;%.2f;%.2f;", d.lw_in, d.lw_out, d.lw, d.eta_es, d.po,
+		    d.eta_r, d.eta_rs);
+		for (j = 0; j < NOMINALS; j++)
+			put(&r, "%s;", f->nominal[j]);
+	}
+	deliver(buffer, r.text);
+	free(copy);
+	uselocale(previous);
+	return result;
 }
