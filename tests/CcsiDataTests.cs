@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using CcsiForm = C__Get__CCSI__Data.C__Get__CCSI__Data;
@@ -13,6 +14,7 @@ namespace FanForms.Tests
 		static CcsiForm Loaded()
 		{
 			var form = FormDriver.Open<CcsiForm>();
+			form.Get<Timer>("timer1").Enabled = false; // the start-up steps are TimerTicks_HandOn's
 			form.SetDatabase(FormDriver.SampleDatabase);
 			form.Press("buttonGetProductsPC");
 			return form;
@@ -111,6 +113,33 @@ namespace FanForms.Tests
 				Assert.Equal("0", form.Read("textBoxErrCodeCCSIData"));
 				Assert.NotEqual(atDefaultDensity, fromAltitude);
 				Assert.Equal(form.Read("TextBox4"), fromAltitude);
+			}
+		}
+
+		[Fact]
+		public void TimerTicks_HandOnFromPathToProductsToResults()
+		{
+			using (var form = FormDriver.Open<CcsiForm>())
+			{
+				var onTick = typeof(Timer).GetMethod("OnTick", BindingFlags.Instance | BindingFlags.NonPublic);
+				var timer1 = form.Get<Timer>("timer1");
+				var timer2 = form.Get<Timer>("timer2");
+				var timer3 = form.Get<Timer>("timer3");
+
+				// The test host's own arguments are no database folder: only timer1's stop is checked.
+				onTick.Invoke(timer1, new object[] { EventArgs.Empty });
+				Assert.False(timer1.Enabled);
+
+				form.SetDatabase(FormDriver.SampleDatabase);
+				onTick.Invoke(timer2, new object[] { EventArgs.Empty });
+				Assert.False(timer2.Enabled);
+				Assert.Equal("5", form.Read("textBoxElements"));
+				Assert.True(timer3.Enabled);
+
+				onTick.Invoke(timer3, new object[] { EventArgs.Empty });
+				Assert.False(timer3.Enabled);
+				Assert.Equal("0", form.Read("textBoxErrCodeCCSIData"));
+				Assert.Equal("1400.00", form.Read("TextBox3"));
 			}
 		}
 	}

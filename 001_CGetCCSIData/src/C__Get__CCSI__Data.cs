@@ -2194,14 +2194,17 @@ namespace C__Get__CCSI__Data
 			///'
 			this.timer1.Enabled = true;
 			this.timer1.Interval = 1300;
+			this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
 			///'
 			///'timer2
 			///'
 			this.timer2.Interval = 1300;
+			this.timer2.Tick += new System.EventHandler(this.timer2_Tick);
 			///'
 			///'timer3
 			///'
 			this.timer3.Interval = 1300;
+			this.timer3.Tick += new System.EventHandler(this.timer3_Tick);
 			///'
 			///'ListBox1
 			///'
