@@ -255,7 +255,7 @@ static int curve_at(const fan *f, double q, point *at)
 }
 
 typedef struct {
-	double n, pe, i, u_control, md, po, pf, psf, qv_s, eta_e, eta_es, eta_o, eta_r, eta_rs;
+	double k, n, pe, i, u_control, md, po, pf, psf, qv_s, eta_e, eta_es, eta_o, eta_r, eta_rs;
 	double lwa, lwa_in, lwa_out, band_in[BANDS], band_out[BANDS], lw_in, lw_out, lw;
 } duty;
 
@@ -276,6 +276,7 @@ static void duty_values(const fan *f, double rho, const point *c, double k, doub
 	double both[2 * BANDS];
 	int j;
 
+	d->k = k;
 	d->qv_s = qv_s;
 	d->psf = psf;
 	d->n = c->n * k;
@@ -373,6 +374,40 @@ static int read_request(char **field, const fan **f, double *rho, double *psf, d
 	return 0;
 }
 
+/* Writes <folder>/<idNo>.csv: a column qv and one for each flag set (psf, Pe, n, eta_e, eta_se, I,
+ * LwA_in, LwA_out), and a row for each curve point moved to the duty speed factor k. */
+static int write_chart(const fan *f, double rho, double k, char **flag, const char *folder)
+{
+	char path[4096];
+	struct stat info;
+	FILE *out;
+	int j, c;
+
+	if (stat(folder, &info) != 0 || !S_ISDIR(info.st_mode))
+		return 0;
+	snprintf(path, sizeof path, "%s/%s.csv", folder, f->id);
+	if (!(out = fopen(path, "w")))
+		return 0;
+	fputs("qv", out);
+	for (c = 0; c < 8; c++)
+		if (*flag[c])
+			fprintf(out, ",%s", flag[c]);
+	fputs("\n", out);
+	for (j = 0; j < f->npoints; j++) {
+		const point *p = &f->points[j];
+		duty row;
+		duty_values(f, rho, p, k, p->qv * k / 3600, p->psf * k * k * rho / f->rho, &row);
+		double column[8] = { row.psf, row.pe, row.n, row.eta_e, row.eta_es, row.i,
+				     row.lwa_in, row.lwa_out };
+		fprintf(out, "%.2f", p->qv * k);
+		for (c = 0; c < 8; c++)
+			if (*flag[c])
+				fprintf(out, ",%.2f", column[c]);
+		fputs("\n", out);
+	}
+	return fclose(out) == 0;
+}
+
 int GetDLLVersion(void)
 {
 	return STANDIN_VERSION;
@@ -457,6 +492,42 @@ int GET_CCSI_DATA(const char *request, char **buffer)
 		    d.eta_r, d.eta_rs);
 		for (j = 0; j < NOMINALS; j++)
 			put(&r, "%s;", f->nominal[j]);
+	}
+	deliver(buffer, r.text);
+	free(copy);
+	uselocale(previous);
+	return result;
+}
+
+/* Request "idNo;option;mounting;airDensity;altitude;airTemperature;pressure;airVolume m³/s;B;H;",
+ * eight flag fields and the chart folder, each followed by ';'. Reply fields 0..28; 6 when the
+ * fan is larger than B x H (mm); 5, with the reply filled, when the chart cannot be written. An
+ * empty folder writes no chart. */
+int GET_FAN_CURVE(const char *request, char **buffer)
+{
+	reply r = { .len = 0 };
+	char *copy = strdup(request), *field[19];
+	const fan *f;
+	double rho, psf, qv_s, width, height;
+	duty d;
+	int result;
+	locale_t previous = uselocale(c_locale());
+
+	if (!database_set)
+		result = 1;
+	else if (split_fields(copy, field, 19) < 19)
+		result = 3;
+	else if ((result = read_request(field, &f, &rho, &psf, &qv_s)) == 0
+		 && (!parse_number(field[8], &width) || !parse_number(field[9], &height)))
+		result = 3;
+	if (result == 0 && (f->width > width || f->height > height))
+		result = 6;
+	if (result == 0)
+		result = operating_point(f, rho, qv_s, psf, &d);
+	if (result == 0) {
+		put_performance(&r, &d);
+		if (*field[18] && !write_chart(f, rho, d.k, field + 10, field[18]))
+			result = 5;
 	}
 	deliver(buffer, r.text);
 	free(copy);
