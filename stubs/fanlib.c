@@ -534,3 +534,48 @@ int GET_FAN_CURVE(const char *request, char **buffer)
 	uselocale(previous);
 	return result;
 }
+
+/* Request "airVolume m³/h;pressure;tolerance %;airDensity;width mm;height mm;". For every fan that
+ * fits the space and whose full-speed pressure p_max at that airflow lies within the tolerance of
+ * the pressure, one record "idNo;type;n;Pe;ηe;code;" in database order: code 0 with the values at
+ * the duty point, 4 when p_max falls short, with the values at full speed at that airflow. Returns
+ * the number of records, -3 when a field is not a number. */
+int SEARCH_PRODUCTS(const char *request, char **buffer)
+{
+	reply r = { .len = 0 };
+	char *copy = strdup(request), *field[6];
+	double value[6];
+	int j, result = 0;
+	locale_t previous = uselocale(c_locale());
+
+	if (!database_set)
+		result = -1;
+	else if (split_fields(copy, field, 6) < 6)
+		result = -3;
+	for (j = 0; result == 0 && j < 6; j++)
+		if (!parse_number(field[j], &value[j]))
+			result = -3;
+	for (j = 0; result >= 0 && j < nfans; j++) {
+		const fan *f = &fans[j];
+		double qv = value[0], psf = value[1], tolerance = value[2], rho = value[3], p_max;
+		point at;
+		duty d;
+		int code;
+
+		if (f->width > value[4] || f->height > value[5] || !curve_at(f, qv, &at))
+			continue;
+		p_max = at.psf * rho / f->rho;
+		if (fabs(p_max - psf) / psf * 100 > tolerance)
+			continue;
+		code = p_max >= psf ? operating_point(f, rho, qv / 3600, psf, &d) : 4;
+		if (code != 0)
+			duty_values(f, rho, &at, 1, qv / 3600, p_max, &d);
+		put(&r, "%s;%s;%.2f;%.2f;%.2f;%d;", f->id, f->nominal[NOMINAL_TYPE], d.n, d.pe, d.eta_e,
+		    code);
+		result++;
+	}
+	deliver(buffer, r.text);
+	free(copy);
+	uselocale(previous);
+	return result;
+}
