@@ -358,12 +358,17 @@ static void put_performance(reply *r, const duty *d)
 	put(r, "%.2f;%.2f;%.2f;", d->pf, d->psf, d->qv_s * 3600);
 }
 
-/* Reads the request fields that GET_CCSI_DATA and GET_FAN_CURVE share: idNo, option (0..1),
- * mounting (0..3), air density, altitude, air temperature, pressure, air volume (m³/s). Both
- * option and mounting are otherwise without effect. Returns 0 or a code. */
-static int read_request(char **field, const fan **f, double *rho, double *psf, double *qv_s)
+/* Splits a GET_CCSI_DATA or GET_FAN_CURVE request into its count fields and reads the ones they
+ * share: idNo, option (0..1), mounting (0..3), air density, altitude, air temperature, pressure,
+ * air volume (m³/s). Option and mounting are otherwise without effect. Returns 0 or a code. */
+static int read_request(char *text, char **field, int count, const fan **f, double *rho,
+			double *psf, double *qv_s)
 {
 	double option, mounting;
+	if (!database_set)
+		return 1;
+	if (split_fields(text, field, count) < count)
+		return 3;
 	if (!(*f = find_fan(field[0])))
 		return 2;
 	if (!parse_number(field[1], &option) || (option != 0 && option != 1)
@@ -475,12 +480,8 @@ int GET_CCSI_DATA(const char *request, char **buffer)
 	int j, result;
 	locale_t previous = uselocale(c_locale());
 
-	if (!database_set)
-		result = 1;
-	else if (split_fields(copy, field, 9) < 9)
-		result = 3;
-	else if ((result = read_request(field, &f, &rho, &psf, &qv_s)) == 0
-		 && *field[8] && (!parse_number(field[8], &supply) || supply <= 0))
+	result = read_request(copy, field, 9, &f, &rho, &psf, &qv_s);
+	if (result == 0 && *field[8] && (!parse_number(field[8], &supply) || supply <= 0))
 		result = 3;
 	if (result == 0)
 		result = operating_point(f, rho, qv_s, psf, &d);
@@ -513,12 +514,8 @@ int GET_FAN_CURVE(const char *request, char **buffer)
 	int result;
 	locale_t previous = uselocale(c_locale());
 
-	if (!database_set)
-		result = 1;
-	else if (split_fields(copy, field, 19) < 19)
-		result = 3;
-	else if ((result = read_request(field, &f, &rho, &psf, &qv_s)) == 0
-		 && (!parse_number(field[8], &width) || !parse_number(field[9], &height)))
+	result = read_request(copy, field, 19, &f, &rho, &psf, &qv_s);
+	if (result == 0 && (!parse_number(field[8], &width) || !parse_number(field[9], &height)))
 		result = 3;
 	if (result == 0 && (f->width > width || f->height > height))
 		result = 6;
