@@ -10,20 +10,13 @@ namespace FanForms.Tests
 	/// <summary>The first steps that 001, 002 and 003 share: set the database, list its fans, pick one.</summary>
 	public class DatabaseAndProductsTests
 	{
-		static Form Open(Type formType)
-		{
-			var form = (Form)Activator.CreateInstance(formType);
-			form.Show();
-			return form;
-		}
-
 		[Theory]
 		[InlineData(typeof(C__Get__CCSI__Data.C__Get__CCSI__Data), "Pfad existiert nicht")]
 		[InlineData(typeof(C__Get__Fan__Curve.C__Get__Fan__Curve), "Path does not exist")]
 		[InlineData(typeof(C__Search__Products__PC.C__Search__Products__PC), "Path does not exist")]
 		public void SetPath_ShowsConnectedOrTheFailureAndItsCode(Type formType, string failure)
 		{
-			using (var form = Open(formType))
+			using (var form = FormDriver.Open(formType))
 			{
 				form.SetDatabase(FormDriver.SampleDatabase);
 				Assert.Equal("Connected", form.Read("textBox_Status"));
@@ -41,7 +34,7 @@ namespace FanForms.Tests
 		[InlineData(typeof(C__Search__Products__PC.C__Search__Products__PC), "buttonGetProducts", null)]
 		public void GetProducts_ListsEveryFan_AndAPickMovesBothComboBoxes(Type formType, string getProducts, string idNoBox)
 		{
-			using (var form = Open(formType))
+			using (var form = FormDriver.Open(formType))
 			{
 				form.SetDatabase(FormDriver.SampleDatabase);
 				form.Press(getProducts);

@@ -11,11 +11,16 @@ namespace FanForms.Tests
 		public static readonly string SampleDatabase = Path.GetFullPath(Path.Combine(
 			AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "stubs", "sampledb"));
 
-		public static T Open<T>() where T : Form, new()
+		public static Form Open(Type formType)
 		{
-			var form = new T();
+			var form = (Form)Activator.CreateInstance(formType);
 			form.Show();
 			return form;
+		}
+
+		public static T Open<T>() where T : Form
+		{
+			return (T)Open(typeof(T));
 		}
 
 		public static T Get<T>(this Form form, string name)
