@@ -43,8 +43,13 @@ namespace FanForms.Tests
 				Assert.Equal(200 + 1.15 / 2 * Math.Pow(qv / 0.05, 2), Number(form, "TextBox49"), 1); // pf
 				Assert.Equal("FX-250 A", form.Read("textBox50"));
 
-				// Every fan of the list answers the default request with all 59 values.
+				// The efficiency rows of the Results Motor/Fan tab show the fields the list names so.
 				var values = form.Get<ListBox>("ListBox1");
+				foreach (var row in new[] { Tuple.Create("TextBox47", 32), Tuple.Create("TextBox48", 34),
+					Tuple.Create("TextBox9", 35), Tuple.Create("TextBox10", 6) })
+					Assert.StartsWith(form.Read(row.Item1) + " ", (string)values.Items[row.Item2]);
+
+				// Every fan of the list answers the default request with all 59 values.
 				var idNos = form.Get<ComboBox>("comboBoxIdNo");
 				for (int fan = 0; fan < idNos.Items.Count; fan++)
 				{

@@ -2355,10 +2355,10 @@ namespace C__Get__CCSI__Data
 			TextBox8.Text = ccsi[5];
 			TextBox18.Text = ccsi[25];
 			TextBox28.Text = ccsi[8];
-			TextBox9.Text = ccsi[6];
+			TextBox9.Text = ccsi[35];
 			TextBox19.Text = ccsi[9];
 			TextBox29.Text = ccsi[7];
-			TextBox10.Text = ccsi[26];
+			TextBox10.Text = ccsi[6];
 			TextBox20.Text = ccsi[10];
 			
 			
@@ -2394,11 +2394,11 @@ namespace C__Get__CCSI__Data
 			TextBox56.Text = ccsi[27];
 			
 			TextBox37.Text = ccsi[43];
-			TextBox47.Text = ccsi[34];
+			TextBox47.Text = ccsi[32];
 			TextBox57.Text = ccsi[28];
 			
 			TextBox38.Text = ccsi[42];
-			TextBox48.Text = ccsi[35];
+			TextBox48.Text = ccsi[34];
 			TextBox58.Text = ccsi[29];
 			
 			TextBox39.Text = ccsi[47];
