@@ -2280,8 +2280,10 @@ namespace C__Get__CCSI__Data
 			listBoxProducts.Items.Insert(0, "Number of existing ventilators: " + count);
 			listBoxProducts.Items.Insert(1, "-------------------------------------------");
 			
-			comboBoxIdNo.SelectedIndex = 0;
-			comboBoxType.SelectedIndex = 0;
+			if (count > 0) {
+				comboBoxIdNo.SelectedIndex = 0;
+				comboBoxType.SelectedIndex = 0;
+			}
 			
 			textBoxElements.Text = count.ToString();
 		}
@@ -2600,9 +2602,9 @@ namespace C__Get__CCSI__Data
 		}
 		private void listBoxProducts_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			// Rows 0 and 1 are the count and the separator line, not products, so selecting them
-			// changes nothing.
-			if (listBoxProducts.SelectedIndex == 0 || listBoxProducts.SelectedIndex == 1) {
+			// Rows 0 and 1 are the count and the separator line, not products, and -1 is no row,
+			// so selecting them changes nothing.
+			if (listBoxProducts.SelectedIndex < 2) {
 			} else {
 				comboBoxIdNo.SelectedIndex = (listBoxProducts.SelectedIndex - 2);
 				comboBoxType.SelectedIndex = (listBoxProducts.SelectedIndex - 2);

@@ -1593,8 +1593,11 @@ namespace C__Get__Fan__Curve
 			listBoxProducts.Items.Insert(1, "-------------------------------------------");
 			
 			
-			comboBoxIdNo.SelectedIndex = 0;
-			comboBoxType.SelectedIndex = 0;
+			if (count > 0)
+			{
+				comboBoxIdNo.SelectedIndex = 0;
+				comboBoxType.SelectedIndex = 0;
+			}
 			
 			
 			int elementCount = count;
@@ -1924,8 +1927,8 @@ namespace C__Get__Fan__Curve
 		{
 			
 			
-			// Rows 0 and 1 are headers and map to no product.
-			if (listBoxProducts.SelectedIndex != 0 && listBoxProducts.SelectedIndex != 1)
+			// Rows 0 and 1 are headers and -1 is no row: none maps to a product.
+			if (listBoxProducts.SelectedIndex > 1)
 			{
 				comboBoxIdNo.SelectedIndex = listBoxProducts.SelectedIndex - 2;
 				comboBoxType.SelectedIndex = listBoxProducts.SelectedIndex - 2;

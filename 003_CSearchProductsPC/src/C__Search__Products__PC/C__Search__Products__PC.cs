@@ -717,9 +717,9 @@ namespace C__Search__Products__PC
 		     	 
 		     	     	private void listBoxProducts_SelectedIndexChanged(object sender, System.EventArgs e)
 		     	     	 {
-		     	     	    // Rows 0 and 1 are the count and separator lines and map to no
-		     	     	    // product.
-		     	     	    if(listBoxProducts.SelectedIndex != 0 && listBoxProducts.SelectedIndex != 1){
+		     	     	    // Rows 0 and 1 are the count and separator lines and -1 is no row:
+		     	     	    // none maps to a product.
+		     	     	    if(listBoxProducts.SelectedIndex > 1){
 		     	     	  	comboBoxIdNo.SelectedIndex = listBoxProducts.SelectedIndex-2;
 		     	     	 		comboBoxType.SelectedIndex = listBoxProducts.SelectedIndex-2;
 		     	     	 		
@@ -763,8 +763,10 @@ namespace C__Search__Products__PC
 		     		listBoxProducts.Items.Insert(1, "-------------------------------------------");
 		     		
 		     		// Selecting the first entry fires the combo handlers, which select list row 2.
-		     		comboBoxIdNo.SelectedIndex = 0;
-		     		comboBoxType.SelectedIndex = 0;
+		     		if (count > 0) {
+		     			comboBoxIdNo.SelectedIndex = 0;
+		     			comboBoxType.SelectedIndex = 0;
+		     		}
 		     		textBoxElements.Text = count.ToString();
 		     		
 		     		
