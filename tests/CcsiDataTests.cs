@@ -82,10 +82,16 @@ namespace FanForms.Tests
 		}
 
 		[Fact]
-		public void DutyPointBeyondTheCurve_GivesCode4AndEmptyBoxes()
+		public void NoAirVolumeOrDutyPointBeyondTheCurve_GivesCode3Or4AndEmptyBoxes()
 		{
 			using (var form = Loaded())
 			{
+				form.Press("buttonGetCCSIData");
+				form.Put("textBoxAirVolume", "");
+				form.Press("buttonGetCCSIData");
+				Assert.Equal("3", form.Read("textBoxErrCodeCCSIData"));
+				Assert.Equal("", form.Read("TextBox3"));
+
 				form.Put("textBoxAirVolume", "5000");
 				form.Put("textBoxPressureDifference", "2000");
 				form.Press("buttonGetCCSIData");

@@ -2510,9 +2510,13 @@ namespace C__Get__CCSI__Data
 			// written with five decimals. Example: 500 m³/h gives 0.13889. Both parsing and
 			// formatting use the current culture, so the decimal separator follows the system
 			// settings. The default density "1,15" is written with a comma. An empty or
-			// non-numeric air volume throws here.
-			v = Convert.ToDouble(textBoxAirVolume.Text) / 3600;
-			sbInputData.Append(v.ToString("#0.00000"));
+			// non-numeric air volume is passed as typed, and the library answers it with code 3.
+			if (double.TryParse(textBoxAirVolume.Text, out v)) {
+				v = v / 3600;
+				sbInputData.Append(v.ToString("#0.00000"));
+			} else {
+				sbInputData.Append(textBoxAirVolume.Text);
+			}
 			sbInputData.Append(";");
 			
 			sbInputData.Append(textBoxSupplyVoltage.Text);
@@ -2521,7 +2525,6 @@ namespace C__Get__CCSI__Data
 			textBoxInputData.Text = "";
 			textBoxInputData.Text = "fanDescription= " + sbInputData;
 			
-			v = (Convert.ToDouble(textBoxAirVolume.Text) / 3600);
 			Label41.Text = v.ToString("#0.00000") + " m³/s";
 			
 			// This returns the shared static builder itself, and the next call clears it. The

@@ -1669,8 +1669,11 @@ namespace C__Get__Fan__Curve
 			
 			// The box holds m³/h and the DLL gets m³/s: 500 / 3600 gives "0.13889". Parsing and
 			// formatting follow the current culture, so the decimal separator depends on system
-			// settings, like the default density "1,15".
-			double volumePerSecond = System.Convert.ToDouble(TextBoxVolume.Text) / (double)3600;
+			// settings, like the default density "1,15". An empty or non-numeric value is sent as
+			// typed, and the DLL answers it with code 3.
+			double volumePerSecond;
+			string volume = double.TryParse(TextBoxVolume.Text, out volumePerSecond)
+				? (volumePerSecond / (double)3600).ToString("#0.00000") : TextBoxVolume.Text;
 			// The field order is fixed: id, option, mounting, density, altitude, temperature,
 			// pressure, volume, B, H, eight output flags, chart path. Every field ends in ';'. An
 			// unchecked flag still leaves its empty slot, so later positions do not shift.
@@ -1690,7 +1693,7 @@ namespace C__Get__Fan__Curve
 			                                	";",
 			                                	TextBoxPressure.Text,
 			                                	";",
-			                                	volumePerSecond.ToString("#0.00000"),
+			                                	volume,
 			                                	";",
 			                                	TextBox_B.Text,
 			                                	";",
