@@ -33,7 +33,7 @@ namespace FanForms.Tests
 		[InlineData(typeof(C__Get__CCSI__Data.C__Get__CCSI__Data), "buttonGetProductsPC", "textBoxIdNo")]
 		[InlineData(typeof(C__Get__Fan__Curve.C__Get__Fan__Curve), "buttonGetProducts", "TextBoxIdNo")]
 		[InlineData(typeof(C__Search__Products__PC.C__Search__Products__PC), "buttonGetProducts", null)]
-		public void GetProducts_ListsEveryFan_AndAPickMovesBothComboBoxes(Type formType, string getProducts, string idNoBox)
+		public void GetProducts_ListsEveryFan_AndAPickMovesBothComboBoxes_OrListsNone(Type formType, string getProducts, string idNoBox)
 		{
 			using (var form = FormDriver.Open(formType))
 			{
@@ -69,28 +69,15 @@ namespace FanForms.Tests
 				// No row at all, as when the list is cleared with a row picked: the pick stays.
 				list.SelectedIndex = -1;
 				Assert.Equal(4, idNos.SelectedIndex);
-			}
-		}
 
-		[Theory]
-		[InlineData(typeof(C__Get__CCSI__Data.C__Get__CCSI__Data), "buttonGetProductsPC")]
-		[InlineData(typeof(C__Get__Fan__Curve.C__Get__Fan__Curve), "buttonGetProducts")]
-		[InlineData(typeof(C__Search__Products__PC.C__Search__Products__PC), "buttonGetProducts")]
-		public void GetProducts_WhenTheLibraryListsNoFan_ShowsAnEmptyList(Type formType, string getProducts)
-		{
-			using (var form = FormDriver.Open(formType))
-			{
-				form.SetDatabase(FormDriver.SampleDatabase);
-				form.Press(getProducts);
 				// The library loses its database behind the form's back, so it answers no product.
 				formType.GetMethod("SET_XML_PATH_PC", BindingFlags.Static | BindingFlags.NonPublic)
 					.Invoke(null, new object[] { FormDriver.SampleDatabase + "/no-such-folder" });
 				form.Press(getProducts);
-
 				Assert.Equal("0", form.Read("textBoxElements"));
-				Assert.Empty(form.Get<ComboBox>("comboBoxIdNo").Items);
+				Assert.Empty(idNos.Items);
 				Assert.Equal(new[] { "Number of existing ventilators: 0", "-------------------------------------------" },
-					form.Get<ListBox>("listBoxProducts").Items.Cast<string>());
+					list.Items.Cast<string>());
 			}
 		}
 	}
