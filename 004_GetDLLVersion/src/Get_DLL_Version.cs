@@ -20,13 +20,13 @@ namespace Get_DLL_Version
         {
             // If InitializeComponent throws, the half-built form is disposed before the exception
             // leaves the constructor.
-            bool flag = false;
+            bool initialized = false;
             try
             {
                 this.InitializeComponent();
-                flag = true;
+                initialized = true;
             }
-            finally { if (!flag) { base.Dispose(true);}}
+            finally { if (!initialized) { base.Dispose(true);}}
 
         }
 
@@ -49,11 +49,7 @@ namespace Get_DLL_Version
         {
             if (this.components != null)
             {
-                IDisposable disposable = this.components;
-                if (disposable != null)
-                {
-                    disposable.Dispose();
-                }
+                this.components.Dispose();
             }
 
         }
@@ -107,10 +103,9 @@ namespace Get_DLL_Version
 
         private void btnGetDLLVersion_Click(object sender, EventArgs e)
         {
-            int version = 0;
             // The native library is loaded on this first call, so a missing EbmPapstFan.dll or
             // GetDLLVersion export shows up here as an exception.
-            version = GetDLLVersion();
+            int version = GetDLLVersion();
             this.textBoxDllVersion.Text = Convert.ToString(version);
         }
     }
