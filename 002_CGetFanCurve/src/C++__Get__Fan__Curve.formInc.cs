@@ -1600,8 +1600,7 @@ namespace C__Get__Fan__Curve
 			}
 			
 			
-			int elementCount = count;
-			textBoxElements.Text = elementCount.ToString();
+			textBoxElements.Text = count.ToString();
 		}
 
 		/// <summary>
@@ -1671,9 +1670,9 @@ namespace C__Get__Fan__Curve
 			// formatting follow the current culture, so the decimal separator depends on system
 			// settings, like the default density "1,15". An empty or non-numeric value is sent as
 			// typed, and the DLL answers it with code 3.
-			double volumePerSecond;
-			string volume = double.TryParse(TextBoxVolume.Text, out volumePerSecond)
-				? (volumePerSecond / (double)3600).ToString("#0.00000") : TextBoxVolume.Text;
+			double volumePerHour;
+			string volume = double.TryParse(TextBoxVolume.Text, out volumePerHour)
+				? (volumePerHour / 3600).ToString("#0.00000") : TextBoxVolume.Text;
 			// The field order is fixed: id, option, mounting, density, altitude, temperature,
 			// pressure, volume, B, H, eight output flags, chart path. Every field ends in ';'. An
 			// unchecked flag still leaves its empty slot, so later positions do not shift.
@@ -1734,13 +1733,7 @@ namespace C__Get__Fan__Curve
 			
 			
 			
-			int result = ret;
-			
-			
-			
-			
-			
-			return result;
+			return ret;
 			
 		}
 
@@ -1946,8 +1939,7 @@ namespace C__Get__Fan__Curve
 		void CheckBox_psf_pa_CheckedChanged(object sender, System.EventArgs e)
 		{
 			
-			bool expected = true;
-			if (CheckBox_psf_pa.Checked == expected)
+			if (CheckBox_psf_pa.Checked)
 			{
 				TextBox30.Text = "psf";
 				
@@ -1962,8 +1954,7 @@ namespace C__Get__Fan__Curve
 		void CheckBox_pe_w_CheckedChanged(object sender, System.EventArgs e)
 		{
 			
-			bool expected = true;
-			if (CheckBox_pe_w.Checked == expected)
+			if (CheckBox_pe_w.Checked)
 			{
 				TextBox31.Text = "Pe";
 				
@@ -1978,8 +1969,7 @@ namespace C__Get__Fan__Curve
 		void CheckBox_n_1min_CheckedChanged(object sender, System.EventArgs e)
 		{
 			
-			bool expected = true;
-			if (CheckBox_n_1min.Checked == expected)
+			if (CheckBox_n_1min.Checked)
 			{
 				TextBox32.Text = "n";
 				
@@ -1994,8 +1984,7 @@ namespace C__Get__Fan__Curve
 		void CheckBox_η_e_pro_CheckedChanged(object sender, System.EventArgs e)
 		{
 			
-			bool expected = true;
-			if (CheckBox_η_e_pro.Checked == expected)
+			if (CheckBox_η_e_pro.Checked)
 			{
 				TextBox33.Text = "eta_e";
 				
@@ -2010,8 +1999,7 @@ namespace C__Get__Fan__Curve
 		void CheckBox_η_se_pro_CheckedChanged(object sender, System.EventArgs e)
 		{
 			
-			bool expected = true;
-			if (CheckBox_η_se_pro.Checked == expected)
+			if (CheckBox_η_se_pro.Checked)
 			{
 				TextBox34.Text = "eta_se";
 				
@@ -2026,8 +2014,7 @@ namespace C__Get__Fan__Curve
 		void CheckBox_I_A_CheckedChanged(object sender, System.EventArgs e)
 		{
 			
-			bool expected = true;
-			if (CheckBox_I_A.Checked == expected)
+			if (CheckBox_I_A.Checked)
 			{
 				TextBox35.Text = "I";
 				
@@ -2042,8 +2029,7 @@ namespace C__Get__Fan__Curve
 		void CheckBox_LwA_in_dBA_CheckedChanged(object sender, System.EventArgs e)
 		{
 			
-			bool expected = true;
-			if (CheckBox_LwA_in_dBA.Checked == expected)
+			if (CheckBox_LwA_in_dBA.Checked)
 			{
 				TextBox36.Text = "LwA_in";
 				
@@ -2058,8 +2044,7 @@ namespace C__Get__Fan__Curve
 		void CheckBox_LwA_out_dBA_CheckedChanged(object sender, System.EventArgs e)
 		{
 			
-			bool expected = true;
-			if (CheckBox_LwA_out_dBA.Checked == expected)
+			if (CheckBox_LwA_out_dBA.Checked)
 			{
 				TextBox37.Text = "LwA_out";
 				

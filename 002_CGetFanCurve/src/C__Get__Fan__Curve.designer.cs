@@ -21,7 +21,7 @@ namespace C__Get__Fan__Curve
 			{
 				try
 				{
-					Dispose_(disposing);
+					DisposeComponents(disposing);
 				}
 				finally
 				{
@@ -34,15 +34,11 @@ namespace C__Get__Fan__Curve
 			}
 		}
 
-		private void Dispose_(bool disposing)
+		private void DisposeComponents(bool disposing)
 		{
 			if (components != null)
 			{
-				IDisposable disposable = components;
-				if (disposable != null)
-				{
-					disposable.Dispose();
-				}
+				components.Dispose();
 			}
 		}
 
