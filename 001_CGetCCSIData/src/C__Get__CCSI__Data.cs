@@ -2482,7 +2482,6 @@ namespace C__Get__CCSI__Data
 		
 		private StringBuilder get_input_value()
 		{
-			StringBuilder result;
 			double v = 0;
 			
 			//'Input: fanDescription
@@ -2529,8 +2528,7 @@ namespace C__Get__CCSI__Data
 			
 			// This returns the shared static builder itself, and the next call clears it. The
 			// caller must not hold on to it across calls.
-			result = sbInputData;
-			return result;
+			return sbInputData;
 		}
 		private void btn_Set_XML_Path_PC_Click(object sender, EventArgs e)
 		{
@@ -2616,10 +2614,9 @@ namespace C__Get__CCSI__Data
 		
 		private void buttonGetCCSIData_Click(object sender, EventArgs e)
 		{
-			IEnumerator tpc = null;
-			IEnumerator pc = null;
+			IEnumerator page2Controls = null;
+			IEnumerator page1Controls = null;
 			Control c;
-			Control tp;
 			
 			// Both conditions gate the call: a path must have been set, and a product list must
 			// have been loaded, which is what fills textBoxElements.
@@ -2629,34 +2626,34 @@ namespace C__Get__CCSI__Data
 			} else {
 				// The enumerator is disposed in finally when it implements IDisposable. This runs
 				// even if a control assignment throws.
-				pc = TabPage1.Controls.GetEnumerator();
+				page1Controls = TabPage1.Controls.GetEnumerator();
 				try {
-					while (pc.MoveNext()) {
-						tp = (Control)pc.Current;
+					while (page1Controls.MoveNext()) {
+						c = (Control)page1Controls.Current;
 						// Only controls whose exact type is TextBox are cleared. Labels on the
 						// same tab keep their text.
-						if (tp.GetType() == typeof(TextBox)) {
-							tp.Text = "";
-						}
-					}
-				} finally {
-					IDisposable disposeTemp2 = pc as IDisposable;
-					if (disposeTemp2 != null) {
-						disposeTemp2.Dispose();
-					}
-				}
-				tpc = TabPage2.Controls.GetEnumerator();
-				try {
-					while (tpc.MoveNext()) {
-						c = (Control)tpc.Current;
 						if (c.GetType() == typeof(TextBox)) {
 							c.Text = "";
 						}
 					}
 				} finally {
-					IDisposable disposeTemp3 = tpc as IDisposable;
-					if (disposeTemp3 != null) {
-						disposeTemp3.Dispose();
+					IDisposable disposable = page1Controls as IDisposable;
+					if (disposable != null) {
+						disposable.Dispose();
+					}
+				}
+				page2Controls = TabPage2.Controls.GetEnumerator();
+				try {
+					while (page2Controls.MoveNext()) {
+						c = (Control)page2Controls.Current;
+						if (c.GetType() == typeof(TextBox)) {
+							c.Text = "";
+						}
+					}
+				} finally {
+					IDisposable disposable = page2Controls as IDisposable;
+					if (disposable != null) {
+						disposable.Dispose();
 					}
 				}
 				ListBox1.Items.Clear();
@@ -2673,16 +2670,15 @@ namespace C__Get__CCSI__Data
 		/// </summary>
 		private void timer1_Tick(object sender, EventArgs e)
 		{
-			string[] s = null;
+			string[] args = null;
 			timer1.Enabled = false;
 			
-			s = new string[2];
-			s = Environment.GetCommandLineArgs();
+			args = Environment.GetCommandLineArgs();
 			
 			// Index 0 of the command-line arguments is the program itself. When a first argument
 			// is given, it is used as the database folder and the path is set straight away.
-			if (s.Length > 1) {
-				textBox_xml_path_PC.Text = s[1];
+			if (args.Length > 1) {
+				textBox_xml_path_PC.Text = args[1];
 				btn_Set_XML_Path_PC.PerformClick();
 				// Product loading is left to a later tick of timer2, so it runs after the path
 				// call has returned and the error-code box holds its result.
