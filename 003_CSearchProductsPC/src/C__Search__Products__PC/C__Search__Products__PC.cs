@@ -551,21 +551,21 @@ namespace C__Search__Products__PC
 		       
 		    
 		     	string[] items = null;
-				int i , j, ID, TYP, N, PE, DEV, delta;
+				int i , j, TYP, N, PE, ETA_E, CODE, delta;
 				char[] charSeparators = new char[] {';'};
 		       
 		     	items = new string[0];       	
-		     	// Each hit is six fields: IdNo, an unlabelled field, Typ, n, Pe and the deviation.
+		     	// Each hit is six fields, the header's columns: IdNo, Typ, n, Pe, ηe and the error code.
 		     	items = fanStringIntern.Split(charSeparators);
 				
 		  
 				i = 0;
 		        j = 0;
-		        ID = 1;
-		        TYP = 2;
-		        N = 3;
-		        PE = 4;
-		        DEV = 5;
+		        TYP = 1;
+		        N = 2;
+		        PE = 3;
+		        ETA_E = 4;
+		        CODE = 5;
 		        
 		         
 		        
@@ -582,21 +582,21 @@ namespace C__Search__Products__PC
 		     	
 		     	    if (j < delta) {
 		     		listBox_search_products.Items.Add(items[j]+"\t"+"\t"+
-		     		                                  items[ID]+"\t"+
-		     		                                  items[ TYP]+"\t"+"\t"+
+		     		                                  items[TYP]+"\t"+
 		     		                                  items[ N]+"\t"+"\t"+
 		     		                                  items[ PE]+"\t"+"\t"+
-		     		                                  items[ DEV]);
+		     		                                  items[ ETA_E]+"\t"+"\t"+
+		     		                                  items[ CODE]);
 		     		
 		     		// These move to the next six-field record; all six indexes must advance
 		     		// together.
 		     		j += 6; 
 		     		
-		     		ID += 6;
-		     		TYP +=6;
-		     		N += 6;
+		     		TYP += 6;
+		     		N +=6;
 		     		PE += 6;
-		     		DEV += 6;
+		     		ETA_E += 6;
+		     		CODE += 6;
 		     	}
 		     	
 		     	// Together with the loop's own increment, i advances 6 per pass, in step with j.
