@@ -2253,7 +2253,6 @@ namespace C__Get__CCSI__Data
 			listBoxProducts.Items.Clear();
 			comboBoxIdNo.Items.Clear();
 			comboBoxType.Items.Clear();
-			fanProduct = new string[0];
 			
 			char[] delimiter = {
 				';'

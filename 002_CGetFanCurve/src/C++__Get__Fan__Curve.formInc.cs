@@ -1566,7 +1566,6 @@ namespace C__Get__Fan__Curve
 			listBoxProducts.Items.Clear();
 			comboBoxIdNo.Items.Clear();
 			comboBoxType.Items.Clear();
-			fields = new string[0];
 			fields = fanStringIntern.Split(new char[] {
 				';'
 			});

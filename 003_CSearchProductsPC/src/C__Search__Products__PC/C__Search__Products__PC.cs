@@ -521,11 +521,9 @@ namespace C__Search__Products__PC
 		     	int return_value = 99;
 		     	string buffer = null;
 		     	string fanDescription = null;
-		     	buffer= "";
 		     	// fanDescription holds six ';'-terminated fields: air volume, pressure difference,
 		     	// tolerance, air density, width, height. The text goes through as typed, so "1,15"
 		     	// keeps its comma.
-		     	return_value = 99;
 		     	
 		     	
 		     	// string mit den neuen Parametern erstellen
@@ -554,7 +552,6 @@ namespace C__Search__Products__PC
 				int i , j, TYP, N, PE, ETA_E, CODE, delta;
 				char[] charSeparators = new char[] {';'};
 		       
-		     	items = new string[0];       	
 		     	// Each hit is six fields, the header's columns: IdNo, Typ, n, Pe, ηe and the error code.
 		     	items = fanStringIntern.Split(charSeparators);
 				
@@ -641,7 +638,6 @@ namespace C__Search__Products__PC
 		     	      // This only proceeds when the last SET_XML_PATH_PC returned 0.
 		     	      if(textBox_dll_error_code.Text == "0")
 		     	      { 
-		     	       	return_value = 99;
 		     	  
 		     	       	buffer = new string('0', 4000);
 		     	       	return_value= GET_PRODUCTS_PC(ref buffer);
@@ -676,11 +672,11 @@ namespace C__Search__Products__PC
 		     	     		  }
 		     	     		  else{
 		     	     		  	Clear_Search_Products();
-		     	     		  	StringBuilder sb2 = new StringBuilder();
-		     	     		  	sb2.Append("A prerequisite is not set! \n");
-		     	     		  	sb2.Append("Please check if you've loaded any products \n");
-		     	     		  	sb2.Append("and if the database is bounded!");
-		     	     		  	MessageBox.Show(sb2.ToString(), "Prerequisite not set");
+		     	     		  	StringBuilder message = new StringBuilder();
+		     	     		  	message.Append("A prerequisite is not set! \n");
+		     	     		  	message.Append("Please check if you've loaded any products \n");
+		     	     		  	message.Append("and if the database is bounded!");
+		     	     		  	MessageBox.Show(message.ToString(), "Prerequisite not set");
 		     	     		  }
 		     	     	 }
 		   
@@ -736,7 +732,6 @@ namespace C__Search__Products__PC
 		     				listBoxProducts.Items.Clear();
 		     				comboBoxIdNo.Items.Clear();
 		     				comboBoxType.Items.Clear();
-		     		        items = new string[0];
 		     		        
 		             		char[] charSeparators = new char[] {';'};
 		             		// The result is id;type pairs, each ending with ';'. Example:
